@@ -1,14 +1,15 @@
 using UnityEngine;
 
-namespace Tickets;
-
-public class Tickets : MonoBehaviour
+namespace Tickets
 {
-    [SerializeField]
-    private int ticketsCount;
-
-    public int GetTicketsCount()
+    public class Tickets : MonoBehaviour
     {
-        return ticketsCount;
+        [SerializeField]
+        private int ticketsCount;
+
+        public int GetTicketsCount()
+        {
+            return ticketsCount;
+        }
     }
 }
